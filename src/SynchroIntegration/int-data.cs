@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 namespace garmevio.DataContract.SynchroIntegration
@@ -96,7 +97,7 @@ namespace garmevio.DataContract.SynchroIntegration
 
 	public static class TimingPlanCategoryInfo
 	{
-		public static readonly System.Collections.Generic.Dictionary<string, CategoryInfo> Categories = new System.Collections.Generic.Dictionary<string, CategoryInfo>
+		public static readonly Dictionary<string, CategoryInfo> Categories = new Dictionary<string, CategoryInfo>
 		{
 			{ "Actions", new CategoryInfo { CategoryName = "Actions", EntryPrefix = "Action", Caption = "Actions" } },
 			{ "Coordination_Modes_Plus", new CategoryInfo { CategoryName = "Coordination_Modes_Plus", EntryPrefix = "Parm", Caption = "Coordination Modes/Plus" } },
